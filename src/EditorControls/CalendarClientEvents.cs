@@ -486,13 +486,13 @@ namespace Infragistics.Web.UI.EditorControls
 		/// Holds the store that backs all values. It may be null, in which case reads return empty
 		/// and writes are ignored.
 		/// </summary>
-		private RunBot _owner;
+		private WebMonthCalendar _owner;
 
 		/// <summary>
 		/// Only code in this assembly can create an instance, and it decides which store backs the
 		/// values.
 		/// </summary>
-		internal CalendarCssClasses( RunBot owner )
+		internal CalendarCssClasses( WebMonthCalendar owner )
 		{ 
 			_owner = owner;
 		}

@@ -2,8 +2,6 @@
 
 using Infragistics.Web.UI.Framework;
 using System.Web.UI;
-using Infragistics.Web.Shared;
-using Infragistics.Web.UI.Framework.Files;
 using System.ComponentModel;
 using System.Drawing.Design;
 #endregion // Using directives
