@@ -1,4 +1,4 @@
-using System.Web.UI.WebControls;
+using Infragistics.Web.UI.Framework;
 
 namespace Infragistics.Web.UI.EditorControls
 {
@@ -6,7 +6,7 @@ namespace Infragistics.Web.UI.EditorControls
 	/// A month calendar. It holds the calendar's client events, postback flags and CSS classes;
 	/// the CSS classes are kept in the calendar's own view state.
 	/// </summary>
-	public class WebMonthCalendar : WebControl
+	public class WebMonthCalendar : ControlMain
 	{
 		private CalendarClientEvents _clientEvents;
 		private CalendarAutoPostBackFlags _autoPostBackFlags;
@@ -15,6 +15,11 @@ namespace Infragistics.Web.UI.EditorControls
 		public CalendarClientEvents ClientEvents
 		{
 			get { return _clientEvents ?? (_clientEvents = new CalendarClientEvents(this, IsTrackingViewState)); }
+		}
+
+		protected override ObjectBase[] SettingsObjects
+		{
+			get { return new ObjectBase[] { ClientEvents, AutoPostBackFlags }; }
 		}
 
 		public CalendarAutoPostBackFlags AutoPostBackFlags

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Web.UI.WebControls;
 using Infragistics.Web.UI.Framework;
 
 namespace Infragistics.Web.UI.EditorControls
@@ -7,7 +6,7 @@ namespace Infragistics.Web.UI.EditorControls
 	/// <summary>
 	/// A slider. It holds the slider's client events and postback flags.
 	/// </summary>
-	public class WebSlider : WebControl
+	public class WebSlider : ControlMain
 	{
 		private SliderClientEvents _clientEvents;
 		private SliderAutoPostBackFlags _autoPostBackFlags;
@@ -15,6 +14,11 @@ namespace Infragistics.Web.UI.EditorControls
 		public SliderClientEvents ClientEvents
 		{
 			get { return _clientEvents ?? (_clientEvents = new SliderClientEvents(this, IsTrackingViewState)); }
+		}
+
+		protected override ObjectBase[] SettingsObjects
+		{
+			get { return new ObjectBase[] { ClientEvents, AutoPostBackFlags }; }
 		}
 
 		public SliderAutoPostBackFlags AutoPostBackFlags

@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Web.UI.WebControls;
 using Infragistics.Web.UI.Framework;
 
 namespace Infragistics.Web.UI.GridControls
@@ -8,7 +7,7 @@ namespace Infragistics.Web.UI.GridControls
 	/// <summary>
 	/// A data grid. It holds the grid's client events, postback flags and filtering behavior.
 	/// </summary>
-	public class WebDataGrid : WebControl
+	public class WebDataGrid : ControlMain
 	{
 		private GridClientEvents _clientEvents;
 		private GridAutoPostBackFlags _autoPostBackFlags;
@@ -17,6 +16,11 @@ namespace Infragistics.Web.UI.GridControls
 		public GridClientEvents ClientEvents
 		{
 			get { return _clientEvents ?? (_clientEvents = new GridClientEvents(this, IsTrackingViewState)); }
+		}
+
+		protected override ObjectBase[] SettingsObjects
+		{
+			get { return new ObjectBase[] { ClientEvents, AutoPostBackFlags, Filtering.ClientEvents }; }
 		}
 
 		public GridAutoPostBackFlags AutoPostBackFlags
@@ -79,6 +83,7 @@ namespace Infragistics.Web.UI.GridControls
 
 		public FilteringClientEvents ClientEvents
 		{
+			// The grid tracks these client events with its own view state.
 			get { return _clientEvents ?? (_clientEvents = new FilteringClientEvents(Grid, this, false)); }
 		}
 

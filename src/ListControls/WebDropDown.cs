@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Web.UI.WebControls;
 using Infragistics.Web.UI.Framework;
 
 namespace Infragistics.Web.UI.ListControls
@@ -7,7 +6,7 @@ namespace Infragistics.Web.UI.ListControls
 	/// <summary>
 	/// A drop-down. It holds the drop-down's client events and postback settings.
 	/// </summary>
-	public class WebDropDown : WebControl
+	public class WebDropDown : ControlMain
 	{
 		private DropDownClientEvents _clientEvents;
 		private DropDownAutoPostBackFlags _autoPostBackFlags;
@@ -15,6 +14,11 @@ namespace Infragistics.Web.UI.ListControls
 		public DropDownClientEvents ClientEvents
 		{
 			get { return _clientEvents ?? (_clientEvents = new DropDownClientEvents(this, IsTrackingViewState)); }
+		}
+
+		protected override ObjectBase[] SettingsObjects
+		{
+			get { return new ObjectBase[] { ClientEvents, AutoPostBackFlags }; }
 		}
 
 		public DropDownAutoPostBackFlags AutoPostBackFlags

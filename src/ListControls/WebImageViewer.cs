@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using System.Web.UI.WebControls;
 using Infragistics.Web.UI.Framework;
 using Infragistics.Web.UI.Framework.Data;
 
@@ -9,13 +8,18 @@ namespace Infragistics.Web.UI.ListControls
 	/// <summary>
 	/// An image viewer. It holds the viewer's client events and its image items.
 	/// </summary>
-	public class WebImageViewer : WebControl
+	public class WebImageViewer : ControlMain
 	{
 		private ImageViewerClientEvents _clientEvents;
 
 		public ImageViewerClientEvents ClientEvents
 		{
 			get { return _clientEvents ?? (_clientEvents = new ImageViewerClientEvents(this, IsTrackingViewState)); }
+		}
+
+		protected override ObjectBase[] SettingsObjects
+		{
+			get { return new ObjectBase[] { ClientEvents }; }
 		}
 
 		public ImageItemCollection Items { get; } = new ImageItemCollection();

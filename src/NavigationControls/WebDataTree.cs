@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Web.UI.WebControls;
 using Infragistics.Web.UI.Framework;
 
 namespace Infragistics.Web.UI.NavigationControls
@@ -7,7 +6,7 @@ namespace Infragistics.Web.UI.NavigationControls
 	/// <summary>
 	/// A data tree. It holds the tree's client events and postback flags.
 	/// </summary>
-	public class WebDataTree : WebControl
+	public class WebDataTree : ControlMain
 	{
 		private DataTreeClientEvents _clientEvents;
 		private DataTreeAutoPostBackFlags _autoPostBackFlags;
@@ -15,6 +14,11 @@ namespace Infragistics.Web.UI.NavigationControls
 		public DataTreeClientEvents ClientEvents
 		{
 			get { return _clientEvents ?? (_clientEvents = new DataTreeClientEvents(this, IsTrackingViewState)); }
+		}
+
+		protected override ObjectBase[] SettingsObjects
+		{
+			get { return new ObjectBase[] { ClientEvents, AutoPostBackFlags }; }
 		}
 
 		public DataTreeAutoPostBackFlags AutoPostBackFlags
