@@ -1,14 +1,17 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Globalization;
+using System.Web.UI;
 using Infragistics.Web.UI.Framework;
 using Infragistics.Web.UI.Framework.Data;
+using DataBinding = Infragistics.Web.UI.Framework.Data.DataBinding;
 
 namespace Infragistics.Web.UI.ListControls
 {
 	/// <summary>
 	/// An image viewer. It holds the viewer's client events and its image items.
 	/// </summary>
-	public class WebImageViewer : ControlMain
+	public class WebImageViewer : ControlMain, IPostBackEventHandler
 	{
 		private ImageViewerClientEvents _clientEvents;
 
@@ -30,6 +33,20 @@ namespace Infragistics.Web.UI.ListControls
 		public ImageItemBinding ImageItemBinding { get; } = new ImageItemBinding();
 
 		/// <summary>
+		/// The records that DataBind makes the items from.
+		/// </summary>
+		public object DataSource { get; set; }
+
+		/// <summary>
+		/// Gets or sets the index of the selected image; -1 when none is selected.
+		/// </summary>
+		public int SelectedIndex
+		{
+			get { return (int?)ViewState["SelectedIndex"] ?? -1; }
+			set { ViewState["SelectedIndex"] = value; }
+		}
+
+		/// <summary>
 		/// Occurs on the server when the selected image changes.
 		/// </summary>
 		public event EventHandler SelectedIndexChanged;
@@ -47,6 +64,24 @@ namespace Infragistics.Web.UI.ListControls
 			get { return SelectedIndexChanged != null; }
 		}
 
+		/// <summary>
+		/// Replaces the items with those made from the DataSource's records.
+		/// </summary>
+		public override void DataBind()
+		{
+			base.DataBind();
+			new ImageViewerDataBindingManager(this).DataBind(DataSource);
+		}
+
+		/// <summary>
+		/// The selection postback: its argument is the index of the selected image.
+		/// </summary>
+		void IPostBackEventHandler.RaisePostBackEvent(string eventArgument)
+		{
+			SelectedIndex = int.Parse(eventArgument, CultureInfo.InvariantCulture);
+			SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+		}
+
 		internal CollectionUIObject CallCreateItem()
 		{
 			return new ImageItem();
@@ -61,7 +96,10 @@ namespace Infragistics.Web.UI.ListControls
 	/// <summary>
 	/// An image shown by the viewer.
 	/// </summary>
-	public class ImageItem : CollectionUIObject { }
+	public class ImageItem : CollectionUIObject
+	{
+		public string ImageUrl { get; set; }
+	}
 
 	/// <summary>
 	/// The viewer's images.
@@ -82,7 +120,18 @@ namespace Infragistics.Web.UI.ListControls
 	}
 
 	/// <summary>
-	/// Fills a data-bound image item from its record.
+	/// Fills a data-bound image item's URL from a field of its record.
 	/// </summary>
-	public class ImageItemBinding : DataBinding { }
+	public class ImageItemBinding : DataBinding
+	{
+		/// <summary>
+		/// The field of the record that gives the image's URL.
+		/// </summary>
+		public string ImageUrlField { get; set; } = "ImageUrl";
+
+		protected internal override void Bind(IDataObject dataObject, object record)
+		{
+			((ImageItem)dataObject).ImageUrl = Convert.ToString(DataBinder.Eval(record, ImageUrlField), CultureInfo.InvariantCulture);
+		}
+	}
 }

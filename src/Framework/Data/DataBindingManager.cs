@@ -1,4 +1,5 @@
 using System.Collections;
+using System.ComponentModel;
 using System.Web.UI.WebControls;
 
 namespace Infragistics.Web.UI.Framework.Data
@@ -6,7 +7,10 @@ namespace Infragistics.Web.UI.Framework.Data
 	/// <summary>
 	/// Fills an object that data binding created from one record.
 	/// </summary>
-	public abstract class DataBinding { }
+	public abstract class DataBinding
+	{
+		protected internal abstract void Bind(IDataObject dataObject, object record);
+	}
 
 	/// <summary>
 	/// Binds a control's data: a derived manager makes the control's collection and objects, and
@@ -26,5 +30,24 @@ namespace Infragistics.Web.UI.Framework.Data
 		protected internal abstract void OnItemBound(IDataObject dataObject);
 
 		public abstract DataBinding GetDefaultBinding();
+
+		/// <summary>
+		/// Binds each record of the data source, a list or a list source such as a DataTable, to
+		/// an object made for it; what the last binding made is replaced.
+		/// </summary>
+		public void DataBind(object dataSource)
+		{
+			CreateCollection(null).Clear();
+			IListSource listSource = dataSource as IListSource;
+			IEnumerable records = listSource != null ? listSource.GetList() : (IEnumerable)dataSource;
+			if (records == null)
+				return;
+			foreach (object record in records)
+			{
+				IDataObject dataObject = CreateWebObject(CreateCollection(null));
+				GetDefaultBinding().Bind(dataObject, record);
+				OnItemBound(dataObject);
+			}
+		}
 	}
 }
