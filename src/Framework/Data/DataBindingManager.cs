@@ -37,15 +37,17 @@ namespace Infragistics.Web.UI.Framework.Data
 		/// </summary>
 		public void DataBind(object dataSource)
 		{
-			CreateCollection(null).Clear();
+			IList collection = CreateCollection(null);
+			collection.Clear();
 			IListSource listSource = dataSource as IListSource;
 			IEnumerable records = listSource != null ? listSource.GetList() : (IEnumerable)dataSource;
 			if (records == null)
 				return;
+			DataBinding binding = GetDefaultBinding();
 			foreach (object record in records)
 			{
-				IDataObject dataObject = CreateWebObject(CreateCollection(null));
-				GetDefaultBinding().Bind(dataObject, record);
+				IDataObject dataObject = CreateWebObject(collection);
+				binding.Bind(dataObject, record);
 				OnItemBound(dataObject);
 			}
 		}
