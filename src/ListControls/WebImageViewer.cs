@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Globalization;
+using System.Linq;
 using System.Web.UI;
 using Infragistics.Web.UI.Framework;
 using Infragistics.Web.UI.Framework.Data;
@@ -80,6 +81,31 @@ namespace Infragistics.Web.UI.ListControls
 		{
 			SelectedIndex = int.Parse(eventArgument, CultureInfo.InvariantCulture);
 			SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+		}
+
+		/// <summary>
+		/// Pairs the state that ControlMain saves with the image URL of each item.
+		/// </summary>
+		protected override object SaveViewState()
+		{
+			object state = base.SaveViewState();
+			if (state == null && Items.Count == 0)
+				return null;
+			return new Pair(state, Items.Select(item => item.ImageUrl).ToArray());
+		}
+
+		/// <summary>
+		/// Makes the items again from their saved image URLs.
+		/// </summary>
+		protected override void LoadViewState(object savedState)
+		{
+			if (savedState == null)
+				return;
+			Pair state = (Pair)savedState;
+			base.LoadViewState(state.First);
+			Items.Clear();
+			foreach (string imageUrl in (string[])state.Second)
+				Items.Add(new ImageItem { ImageUrl = imageUrl });
 		}
 
 		internal CollectionUIObject CallCreateItem()

@@ -14,7 +14,7 @@ public class ControlMainTests
 	/// <summary>
 	/// Calls one of the view-state methods that a page calls on a control.
 	/// </summary>
-	private static object PageCall(Control control, string method, params object[] args)
+	internal static object PageCall(Control control, string method, params object[] args)
 	{
 		return typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, args);
 	}

@@ -30,11 +30,19 @@ public class ImageViewerTests
 	[Fact]
 	public void SelectionPostBackRaisesSelectedIndexChanged()
 	{
-		var viewer = new WebImageViewer();
-		int raised = 0;
-		viewer.SelectedIndexChanged += (sender, e) => raised++;
-		((IPostBackEventHandler)viewer).RaisePostBackEvent("1");
-		Assert.Equal(1, raised);
-		Assert.Equal(1, viewer.SelectedIndex);
+		var viewer = new WebImageViewer { DataSource = new[] { new { ImageUrl = "a.png" }, new { ImageUrl = "b.png" }, new { ImageUrl = "c.png" } } };
+		ControlMainTests.PageCall(viewer, "TrackViewState");
+		viewer.DataBind();
+		var formatter = new ObjectStateFormatter();
+		object state = formatter.Deserialize(formatter.Serialize(ControlMainTests.PageCall(viewer, "SaveViewState")));
+
+		var posted = new WebImageViewer();
+		ControlMainTests.PageCall(posted, "TrackViewState");
+		ControlMainTests.PageCall(posted, "LoadViewState", state);
+		string selected = null;
+		posted.SelectedIndexChanged += (sender, e) => selected = posted.Items[posted.SelectedIndex].ImageUrl;
+		((IPostBackEventHandler)posted).RaisePostBackEvent("1");
+		Assert.Equal("b.png", selected);
+		Assert.Equal(1, posted.SelectedIndex);
 	}
 }
