@@ -115,16 +115,17 @@ namespace Infragistics.Web.UI.Framework
 		}
 
 		/// <summary>
-		/// What the client needs: each event that has a handler, with its name, its handler and
-		/// its postback action.
+		/// What the client needs: each event that has a handler or posts back, with its name, its
+		/// handler and its postback action.
 		/// </summary>
 		internal IEnumerable<(string Name, string Handler, AutoPostBackFlag PostBack)> GetClientEvents()
 		{
 			for (int i = 0; i < _names.Count; i++)
 			{
 				string handler = GetProperty(i);
-				if (handler.Length > 0)
-					yield return (_names[i], handler, PostBackAction(i));
+				AutoPostBackFlag postBack = PostBackAction(i);
+				if (handler.Length > 0 || postBack != AutoPostBackFlag.Off)
+					yield return (_names[i], handler, postBack);
 			}
 		}
 	}

@@ -20,7 +20,7 @@ namespace Infragistics.Web.UI.Framework
 
 		/// <summary>
 		/// Adds data-client-events: a JSON array of [name, handler, postback action] for each event
-		/// that has a handler, encoded for the attribute.
+		/// that has a handler or posts back, encoded for the attribute.
 		/// </summary>
 		protected override void AddAttributesToRender(HtmlTextWriter writer)
 		{

@@ -22,7 +22,7 @@ public class ClientEventsTests
 	}
 
 	/// <summary>
-	/// The postback action that each event with a handler is handed on with, by name.
+	/// The postback action that each handed-on event has, by name.
 	/// </summary>
 	internal static Dictionary<string, AutoPostBackFlag> Actions(ClientEventsBase events)
 	{
@@ -116,6 +116,8 @@ public class ClientEventsTests
 	[Fact]
 	public void GridFilteringPostsBackDataFilteringByEnableAjax()
 	{
+		Assert.Equal(new[] { ("DataFiltering", "", On) }, new WebDataGrid().Filtering.ClientEvents.GetClientEvents());
+
 		var grid = new WebDataGrid();
 		SetHandlers(grid.Filtering.ClientEvents, "DataFiltering", "DataFiltered", "ExitedEditMode");
 		Assert.Equal(new Dictionary<string, AutoPostBackFlag> { ["ExitedEditMode"] = Off, ["DataFiltering"] = On, ["DataFiltered"] = Off },
